@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class SpiningWheel : MonoBehaviour
 {
+    bool isSpinning;
+    float genSpeed, subSpeed;
     // Start is called before the first frame update
     void Start()
     {
