@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SpiningWheel : MonoBehaviour
+public class SpiningWheel : MonoBehaviour
 {
     bool isSpinning;
     float genSpeed, subSpeed;
